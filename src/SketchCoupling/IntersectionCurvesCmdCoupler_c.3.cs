@@ -1,0 +1,24 @@
+namespace SketchCoupling;
+
+using System.Windows;
+using CouplingBase;
+using CoreInterface;
+using SketchWPF;
+
+/// <summary>
+/// Couples the intersection curves command to its panel window.
+/// </summary>
+public unsafe class IntersectionCurvesCmdCoupler_c : SketchCmdCoupler_c
+{
+    public IntersectionCurvesCmdCoupler_c(CouplingCmdBase_c* baseCmd, CmdContext_c context, moProfileFeature_c*
+        feature) : base(baseCmd, context, feature)
+    {}
+
+    /// <summary>
+    /// Builds the panel from the shared UI and the resource coupler.
+    /// </summary>
+    public override void InitWindow(ResourceCoupler_c resCplr)
+    {
+        Win = new IntersectionCurvesWin_c(Ui, resCplr);
+    }
+}

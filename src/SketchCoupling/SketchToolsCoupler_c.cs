@@ -1,0 +1,79 @@
+using System;
+using UiBase;
+using SolidCore;
+
+namespace SketchCoupling
+{
+    /// <summary>
+    /// Forwards sketch tool requests to native code and does nothing when there is no sketch.
+    /// </summary>
+    public unsafe class SketchToolsCoupler_c : ISketchTool
+    {
+        #region Public Member Methods
+        /// <summary>
+        /// Marshals the result as a single byte, matching the native one-byte bool.
+        /// </summary>
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public virtual bool Is3D()
+        {
+            bool __retval;
+            // The null check runs first, so native code is never called without a sketch; in that
+            // case the result is false.
+            if (getUoSketch() != null && Module1.hee(getUoSketch()) != 0)
+            {
+                __retval = true;
+            }
+            else
+            {
+                __retval = false;
+            }
+            GC.KeepAlive(this);
+            return __retval;
+        }
+        public virtual void update()
+        {
+            if (getUoSketch() != null)
+            {
+                // Skipped entirely when there is no sketch.
+                Module1.him(getUoSketch(), 0, 1, 0, 1, 0, null, 0, null, 1);
+            }
+            GC.KeepAlive(this);
+        }
+        public virtual void updateGraphics()
+        {
+            if (getUoSketch() != null)
+            {
+                // m_modelView stays null until setModelView is called, so that null is what native
+                // code receives before then.
+                Module1.hin(getUoSketch(), m_modelView, 1, 0, 1);
+            }
+            GC.KeepAlive(this);
+        }
+        /// <summary>
+        /// Stores the pointer without taking ownership; the caller keeps it valid.
+        /// </summary>
+        public void setModelView(uiModelView_c* modelView)
+        {
+            m_modelView = modelView;
+        }
+
+        #endregion
+        #region Constructors
+        /// <summary>
+        /// The model view is not passed in here and must be supplied later through setModelView.
+        /// </summary>
+        public SketchToolsCoupler_c(uiModelDoc_c* modelDoc, uiInferenceHelper_c* pInference)
+            : base()
+        {
+            m_modelDoc = modelDoc;
+            m_inferenceHelper = pInference;
+        }
+        #endregion
+
+        #region Private Data Members
+        private uiModelDoc_c* m_modelDoc;
+        private uiModelView_c* m_modelView;
+        private uiInferenceHelper_c* m_inferenceHelper;
+        #endregion
+    }
+}
