@@ -10,6 +10,14 @@ namespace SketchCoupling
     public class JogLineCmdCoupler_c : SketchCmdCoupler_c
     {
         /// <summary>
+        /// Constructor method. Initializes the context and the command.
+        /// </summary>
+        public unsafe JogLineCmdCoupler_c(CouplingCmdBase_c* baseCmd, CmdContext_c context, moProfileFeature_c* feature)
+            : base(baseCmd, context, feature)
+        {
+        }
+
+        /// <summary>
         /// Initializes the command window.
         /// </summary>
         public override void InitWindow(ResourceCoupler_c resCplr)

@@ -9,6 +9,19 @@ namespace SketchCoupling
 	/// </summary>
     public abstract class SketchCmdCoupler_c : FeatureCmdCoupler_c
     {
+        private bool m_alreadyCalledDone;
+        private unsafe SketchCmdInterface_c* m_inferenceCoupler;
+
+        protected unsafe SketchCmdCoupler_c(CouplingCmdBase_c* baseCmd, CmdContext_c context, moProfileFeature_c* feature)
+            : base(baseCmd, context, feature)
+        {
+        }
+
+        protected unsafe SketchCmdCoupler_c(CouplingCmdBase_c* baseCmd, CmdContext_c context, moProfileFeature_c* feature, string dialogName)
+            : base(baseCmd, context, feature, dialogName)
+        {
+        }
+
         /// <summary>
         /// Stops the operation unless it has already been done.
         /// </summary>

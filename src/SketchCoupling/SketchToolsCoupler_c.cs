@@ -57,6 +57,14 @@ namespace SketchCoupling
             m_modelView = modelView;
         }
 
+        /// <summary>
+        /// The model document's active sketch, or null where it has none.
+        /// </summary>
+        private uoSketch_c* getUoSketch()
+        {
+            return m_modelDoc->ActiveSketch;
+        }
+
         #endregion
         #region Constructors
         /// <summary>
