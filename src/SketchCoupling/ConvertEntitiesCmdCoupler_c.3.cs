@@ -16,7 +16,7 @@ public unsafe class ConvertEntitiesCmdCoupler_c : SketchCmdCoupler_c
     
     public override void InitWindow(ResourceCoupler_c resCplr)
     {
-        Win = new ConvertEntitiesWin_c(Ui, resCplr);
+        Win = new ConvertEntitiesWin_c(Ui, (IWpfRes)resCplr);
     }
 
     public override void startOperation()

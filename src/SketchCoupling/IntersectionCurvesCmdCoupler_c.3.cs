@@ -19,6 +19,6 @@ public unsafe class IntersectionCurvesCmdCoupler_c : SketchCmdCoupler_c
     /// </summary>
     public override void InitWindow(ResourceCoupler_c resCplr)
     {
-        Win = new IntersectionCurvesWin_c(Ui, resCplr);
+        Win = new IntersectionCurvesWin_c(Ui, (IWpfRes)resCplr);
     }
 }

@@ -12,6 +12,6 @@ public unsafe class JogLineCmdCoupler_c : SketchCmdCoupler_c
 {
     public override void InitWindow(ResourceCoupler_c resCplr)
     {
-        Win = new JogLineWin_c(Ui, resCplr);
+        Win = new JogLineWin_c(Ui, (IWpfRes)resCplr);
     }    
 }

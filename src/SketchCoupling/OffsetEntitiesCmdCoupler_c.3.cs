@@ -19,6 +19,6 @@ public unsafe class OffsetEntitiesCmdCoupler_c : SketchCmdCoupler_c
     /// </summary>
     public override void InitWindow(ResourceCoupler_c resCplr)
     {
-        Win = new OffsetEntitiesWin_c(Ui, resCplr);
+        Win = new OffsetEntitiesWin_c(Ui, (IWpfRes)resCplr);
     }
 }

@@ -20,6 +20,6 @@ public unsafe class SketchFilletCmdCoupler_c : SketchCmdCoupler_c
     /// </summary>
     public override void InitWindow(ResourceCoupler_c resCplr)
     {
-        Win = new SketchFilletWin_c(Ui, resCplr);
+        Win = new SketchFilletWin_c(Ui, (IWpfRes)resCplr);
     }
 }

@@ -14,7 +14,7 @@ public unsafe class SplitLineCmdCoupler_c : SketchCmdCoupler_c
 
     public override void InitWindow(ResourceCoupler_c resCplr)
     {
-        Win = new SplitLineWin_c(Ui, resCplr);
+        Win = new SplitLineWin_c(Ui, (IWpfRes)resCplr);
     }
 
     /// <summary>
