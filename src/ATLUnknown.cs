@@ -507,7 +507,7 @@ unsafe struct ProfileHandle    // Size=8
     [System.Runtime.CompilerServices.SpecialName]
     public static void ResetProfile(ProfileHandle* profile)
     {
-        Module1.emw(profile);
+        NativeModule.ResetProfile(profile);
     }
     #endregion
 }

@@ -17,7 +17,7 @@ public unsafe struct mgPoint_c  // Size=24
     [System.Runtime.CompilerServices.SpecialName]
     public static void ResetPoint(mgPoint_c* point)
     {
-        Module1.heh(point);
+        NativeModule.ResetPoint(point);
     }
     #endregion
 }

@@ -17,7 +17,7 @@ unsafe struct mgUnitVector_c    // Size=24
     [System.Runtime.CompilerServices.SpecialName]
     public static void ResetUnitVector(mgUnitVector_c* unitVector)
     {
-        Module1.hdq(unitVector);
+        NativeModule.ResetUnitVector(unitVector);
     }
     #endregion
 }

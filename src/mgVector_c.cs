@@ -16,7 +16,7 @@ unsafe struct mgVector_c    // Size=24
     [System.Runtime.CompilerServices.SpecialName]
     public static void ResetVector(mgVector_c* vector)
     {
-        Module1.hcq(vector);
+        NativeModule.ResetVector(vector);
     }
     #endregion
 }

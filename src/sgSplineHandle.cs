@@ -16,7 +16,7 @@ unsafe struct sgSplineHandle    // Size=40
     [System.Runtime.CompilerServices.SpecialName]
     public static void ResetSpline(sgSplineHandle* spline)
     {
-        Module1.hib(spline);
+        NativeModule.ResetSpline(spline);
     }
     #endregion
 }

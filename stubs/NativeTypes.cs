@@ -1,5 +1,5 @@
 // Stand-in for the CAD host: its native records that this library handles by pointer. They keep
-// only the state that the stand-in's native core (Module1) reads and writes.
+// only the state that the stand-in's native core (NativeModule) reads and writes.
 using System.Runtime.InteropServices;
 
 /// <summary>

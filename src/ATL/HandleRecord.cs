@@ -22,7 +22,7 @@ namespace ATL
         [SpecialName]
         public static void InitializeLayout(HandleRecord* handle)
         {
-            Module1.hcn(handle);
+            NativeModule.ResetHandleRecord(handle);
         }
         #endregion
     }

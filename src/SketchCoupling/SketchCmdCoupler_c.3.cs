@@ -35,14 +35,14 @@ public abstract unsafe class SketchCmdCoupler_c : FeatureCmdCoupler_c
         if (m_inferenceCoupler == null)
         {
             // The 32-byte block is freed in the finally below if no handle was assigned, for
-            // example when ehp throws.
-            var temp = (SketchCmdInterface_c*)Module1.@new(32ul);
+            // example when ConstructSketchCmdInterface throws.
+            var temp = (SketchCmdInterface_c*)NativeModule.New(32ul);
             var handleAssigned = false;
             try
             {
                 if (temp != null)
                 {
-                    this.m_inferenceCoupler = Module1.ehp(temp, doc);
+                    this.m_inferenceCoupler = NativeModule.ConstructSketchCmdInterface(temp, doc);
                     handleAssigned = true;
                 }
                 else
@@ -56,7 +56,7 @@ public abstract unsafe class SketchCmdCoupler_c : FeatureCmdCoupler_c
             {
                 if (!handleAssigned)
                 {
-                    Module1.delete((void*)temp, 32ul);
+                    NativeModule.Delete((void*)temp, 32ul);
                 }
             }
         }

@@ -45,7 +45,7 @@ namespace SketchCoupling
         {
             if (m_inferenceCoupler == null)
             {
-                SketchCmdInterface_c* newCmdInterface = (SketchCmdInterface_c*)Module1.@new(32uL);
+                SketchCmdInterface_c* newCmdInterface = (SketchCmdInterface_c*)NativeModule.New(32uL);
                 bool currentThrowCheck = default(bool);
                 SketchCmdInterface_c* ret;
                 // If the constructor call throws, the flag stays false and the finally block frees
@@ -54,7 +54,7 @@ namespace SketchCoupling
                 {
                     if (newCmdInterface != null)
                     {
-                        ret = Module1.ftn(newCmdInterface, doc);
+                        ret = NativeModule.ConstructSketchCmdInterface(newCmdInterface, doc);
                         currentThrowCheck = true;
                     }
                     else
@@ -67,7 +67,7 @@ namespace SketchCoupling
                 {
                     if (!currentThrowCheck)
                     {
-                        Module1.delete((void*)newCmdInterface, 32uL);
+                        NativeModule.Delete((void*)newCmdInterface, 32uL);
                     }
                 }
                 // Set only after the try block completes, so a failed construction leaves the

@@ -19,7 +19,7 @@ namespace SketchCoupling
             bool __retval;
             // The null check runs first, so native code is never called without a sketch; in that
             // case the result is false.
-            if (getUoSketch() != null && Module1.hee(getUoSketch()) != 0)
+            if (getUoSketch() != null && NativeModule.SketchIs3D(getUoSketch()) != 0)
             {
                 __retval = true;
             }
@@ -35,7 +35,7 @@ namespace SketchCoupling
             if (getUoSketch() != null)
             {
                 // Skipped entirely when there is no sketch.
-                Module1.him(getUoSketch(), 0, 1, 0, 1, 0, null, 0, null, 1);
+                NativeModule.UpdateSketch(getUoSketch(), 0, 1, 0, 1, 0, null, 0, null, 1);
             }
             GC.KeepAlive(this);
         }
@@ -45,7 +45,7 @@ namespace SketchCoupling
             {
                 // m_modelView stays null until setModelView is called, so that null is what native
                 // code receives before then.
-                Module1.hin(getUoSketch(), m_modelView, 1, 0, 1);
+                NativeModule.UpdateSketchGraphics(getUoSketch(), m_modelView, 1, 0, 1);
             }
             GC.KeepAlive(this);
         }
