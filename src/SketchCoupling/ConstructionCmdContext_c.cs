@@ -27,11 +27,7 @@ public class ConstructionGeomCmdContext : CouplingBase.CmdContext_c
     {
         get
         {
-            Type __retval = typeof(moProfileFeature_c);
-            // Keeps this instance reachable until the getter returns, matching the pattern used
-            // across the interop layer.
-            GC.KeepAlive(this);
-            return __retval;
+            return typeof(moProfileFeature_c);
         }
     }
     #endregion
@@ -41,9 +37,7 @@ public class ConstructionGeomCmdContext : CouplingBase.CmdContext_c
         get
         {
             // Changing this type changes which operation the base class builds for the command.
-            Type __retval = typeof(SketchOperation.ConstructionGeomOperation_c);
-            GC.KeepAlive(this);
-            return __retval;
+            return typeof(SketchOperation.ConstructionGeomOperation_c);
         }
     }
     #endregion
@@ -52,9 +46,7 @@ public class ConstructionGeomCmdContext : CouplingBase.CmdContext_c
     {
         get
         {
-            Type __retval = typeof(SketchUI.ConstructionGeomUi_c);
-            GC.KeepAlive(this);
-            return __retval;
+            return typeof(SketchUI.ConstructionGeomUi_c);
         }
     }
     #endregion
@@ -63,9 +55,7 @@ public class ConstructionGeomCmdContext : CouplingBase.CmdContext_c
     {
         get
         {
-            Type __retval = typeof(SketchWPF.ConstructionGeomWin_c);
-            GC.KeepAlive(this);
-            return __retval;
+            return typeof(SketchWPF.ConstructionGeomWin_c);
         }
     }
     #endregion

@@ -24,10 +24,7 @@ public class ConvertEntitiesContext : CouplingBase.CmdContext_c
         get
         {
             // Same profile feature type as the other sketch commands.
-            Type __retval = typeof(moProfileFeature_c);
-            // Keeps the instance alive until the value is returned.
-            GC.KeepAlive(this);
-            return __retval;
+            return typeof(moProfileFeature_c);
         }
     }
     #endregion
@@ -37,9 +34,7 @@ public class ConvertEntitiesContext : CouplingBase.CmdContext_c
         get
         {
             // Determines the operation class created for this command.
-            Type __retval = typeof(SketchOperation.ConvertEntitiesOperation_c);
-            GC.KeepAlive(this);
-            return __retval;
+            return typeof(SketchOperation.ConvertEntitiesOperation_c);
         }
     }
     #endregion
@@ -48,9 +43,7 @@ public class ConvertEntitiesContext : CouplingBase.CmdContext_c
     {
         get
         {
-            Type __retval = typeof(SketchUI.ConvertEntitiesUi_c);
-            GC.KeepAlive(this);
-            return __retval;
+            return typeof(SketchUI.ConvertEntitiesUi_c);
         }
     }
     #endregion
@@ -59,9 +52,7 @@ public class ConvertEntitiesContext : CouplingBase.CmdContext_c
     {
         get
         {
-            Type __retval = typeof(SketchWPF.ConvertEntitiesWin_c);
-            GC.KeepAlive(this);
-            return __retval;
+            return typeof(SketchWPF.ConvertEntitiesWin_c);
         }
     }
     #endregion

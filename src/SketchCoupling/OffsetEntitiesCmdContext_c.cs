@@ -18,9 +18,7 @@ public class OffsetEntitiesContext : CouplingBase.CmdContext_c
     {
         get
         {
-            Type __retval = typeof(moProfileFeature_c);
-            GC.KeepAlive(this);
-            return __retval;
+            return typeof(moProfileFeature_c);
         }
     }
     #endregion
@@ -30,9 +28,7 @@ public class OffsetEntitiesContext : CouplingBase.CmdContext_c
         get
         {
             // Determines the operation class created for the offset command.
-            Type __retval = typeof(SketchOperation.OffsetEntitiesOperation_c);
-            GC.KeepAlive(this);
-            return __retval;
+            return typeof(SketchOperation.OffsetEntitiesOperation_c);
         }
     }
     #endregion
@@ -41,9 +37,7 @@ public class OffsetEntitiesContext : CouplingBase.CmdContext_c
     {
         get
         {
-            Type __retval = typeof(SketchUI.OffsetEntitiesUi_c);
-            GC.KeepAlive(this);
-            return __retval;
+            return typeof(SketchUI.OffsetEntitiesUi_c);
         }
     }
     #endregion
@@ -52,9 +46,7 @@ public class OffsetEntitiesContext : CouplingBase.CmdContext_c
     {
         get
         {
-            Type __retval = typeof(SketchWPF.OffsetEntitiesWin_c);
-            GC.KeepAlive(this);
-            return __retval;
+            return typeof(SketchWPF.OffsetEntitiesWin_c);
         }
     }
     #endregion

@@ -18,9 +18,7 @@ public class SketchFilletContext : CouplingBase.CmdContext_c
     {
         get
         {
-            Type __retval = typeof(moProfileFeature_c);
-            GC.KeepAlive(this);
-            return __retval;
+            return typeof(moProfileFeature_c);
         }
     }
     #endregion
@@ -30,9 +28,7 @@ public class SketchFilletContext : CouplingBase.CmdContext_c
         get
         {
             // Determines the operation class created for the fillet command.
-            Type __retval = typeof(SketchOperation.SketchFilletOperation_c);
-            GC.KeepAlive(this);
-            return __retval;
+            return typeof(SketchOperation.SketchFilletOperation_c);
         }
     }
     #endregion
@@ -41,9 +37,7 @@ public class SketchFilletContext : CouplingBase.CmdContext_c
     {
         get
         {
-            Type __retval = typeof(SketchUI.SketchFilletUi_c);
-            GC.KeepAlive(this);
-            return __retval;
+            return typeof(SketchUI.SketchFilletUi_c);
         }
     }
     #endregion
@@ -52,9 +46,7 @@ public class SketchFilletContext : CouplingBase.CmdContext_c
     {
         get
         {
-            Type __retval = typeof(SketchWPF.SketchFilletWin_c);
-            GC.KeepAlive(this);
-            return __retval;
+            return typeof(SketchWPF.SketchFilletWin_c);
         }
     }
     #endregion

@@ -24,10 +24,7 @@ public class SplitLineContext : CouplingBase.CmdContext_c
         get
         {
             // Same profile feature type as the other sketch commands.
-            Type __retval = typeof(moProfileFeature_c);
-            // Keeps the instance alive until the value is returned.
-            GC.KeepAlive(this);
-            return __retval;
+            return typeof(moProfileFeature_c);
         }
     }
     #endregion
@@ -37,9 +34,7 @@ public class SplitLineContext : CouplingBase.CmdContext_c
         get
         {
             // Determines the operation class created for this command.
-            Type __retval = typeof(SketchOperation.SplitLineOperation_c);
-            GC.KeepAlive(this);
-            return __retval;
+            return typeof(SketchOperation.SplitLineOperation_c);
         }
     }
     #endregion
@@ -48,9 +43,7 @@ public class SplitLineContext : CouplingBase.CmdContext_c
     {
         get
         {
-            Type __retval = typeof(SketchUI.SplitLineUi_c);
-            GC.KeepAlive(this);
-            return __retval;
+            return typeof(SketchUI.SplitLineUi_c);
         }
     }
     #endregion
@@ -59,9 +52,7 @@ public class SplitLineContext : CouplingBase.CmdContext_c
     {
         get
         {
-            Type __retval = typeof(SketchWPF.SplitLineWin_c);
-            GC.KeepAlive(this);
-            return __retval;
+            return typeof(SketchWPF.SplitLineWin_c);
         }
     }
     #endregion
