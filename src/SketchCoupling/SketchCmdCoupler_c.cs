@@ -1,4 +1,3 @@
-using System;
 using System.Runtime.InteropServices;
 using CouplingBase;
 
@@ -46,7 +45,7 @@ namespace SketchCoupling
             if (m_inferenceCoupler == null)
             {
                 SketchCmdInterface_c* newCmdInterface = (SketchCmdInterface_c*)NativeModule.New(32uL);
-                bool currentThrowCheck = default(bool);
+                bool constructed = false;
                 SketchCmdInterface_c* ret;
                 // If the constructor call throws, the flag stays false and the finally block frees
                 // the 32-byte block, so no memory is leaked.
@@ -55,27 +54,25 @@ namespace SketchCoupling
                     if (newCmdInterface != null)
                     {
                         ret = NativeModule.ConstructSketchCmdInterface(newCmdInterface, doc);
-                        currentThrowCheck = true;
+                        constructed = true;
                     }
                     else
                     {
                         ret = null;
-                        currentThrowCheck = true;
+                        constructed = true;
                     }
                 }
                 finally
                 {
-                    if (!currentThrowCheck)
+                    if (!constructed)
                     {
-                        NativeModule.Delete((void*)newCmdInterface, 32uL);
+                        NativeModule.Delete(newCmdInterface, 32uL);
                     }
                 }
                 // Set only after the try block completes, so a failed construction leaves the
                 // field null and the next call tries again.
                 m_inferenceCoupler = ret;
             }
-            // Keeps this object reachable until the native call has returned.
-            GC.KeepAlive(this);
         }
 
         public override void OnExternalCancel()

@@ -1,4 +1,3 @@
-using System;
 using UiBase;
 using SolidCore;
 
@@ -16,19 +15,9 @@ namespace SketchCoupling
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual bool Is3D()
         {
-            bool __retval;
             // The null check runs first, so native code is never called without a sketch; in that
             // case the result is false.
-            if (getUoSketch() != null && NativeModule.SketchIs3D(getUoSketch()) != 0)
-            {
-                __retval = true;
-            }
-            else
-            {
-                __retval = false;
-            }
-            GC.KeepAlive(this);
-            return __retval;
+            return getUoSketch() != null && NativeModule.SketchIs3D(getUoSketch()) != 0;
         }
         public virtual void update()
         {
@@ -37,7 +26,6 @@ namespace SketchCoupling
                 // Skipped entirely when there is no sketch.
                 NativeModule.UpdateSketch(getUoSketch(), 0, 1, 0, 1, 0, null, 0, null, 1);
             }
-            GC.KeepAlive(this);
         }
         public virtual void updateGraphics()
         {
@@ -47,7 +35,6 @@ namespace SketchCoupling
                 // code receives before then.
                 NativeModule.UpdateSketchGraphics(getUoSketch(), m_modelView, 1, 0, 1);
             }
-            GC.KeepAlive(this);
         }
         /// <summary>
         /// Stores the pointer without taking ownership; the caller keeps it valid.
